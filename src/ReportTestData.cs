@@ -12,7 +12,7 @@ namespace RapportDesignerWin.TestData
         {
             // Status, Category and TypeEierforhold are never set here, so they stay null in every
             // row. A report field bound to them prints empty.
-            var getReportData = new List<NeighborListReportObject>();
+            var reportData = new List<NeighborListReportObject>();
             var rLine1 = new NeighborListReportObject
                              {
                                  EstateNumber = "12/107",
@@ -34,10 +34,10 @@ namespace RapportDesignerWin.TestData
                                  AndelsRolle = "Hjemmelshaver"
                              };
 
-            getReportData.Add(rLine1);
-            getReportData.Add(rLine2);
+            reportData.Add(rLine1);
+            reportData.Add(rLine2);
 
-            return getReportData;
+            return reportData;
         }
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace RapportDesignerWin.TestData
         /// </summary>
         public static List<NeighborListReportObject> GetNeighborData()
         {
-            var getReportData = new List<NeighborListReportObject>();
+            var reportData = new List<NeighborListReportObject>();
             var rLine1 = new NeighborListReportObject
                              {
                                  EstateNumber = "12/108",
@@ -99,13 +99,13 @@ namespace RapportDesignerWin.TestData
 
             // Rows are added unsorted, with 12/106 last. Any ordering or grouping by EstateNumber
             // must be done by the report itself.
-            getReportData.Add(rLine1);
-            getReportData.Add(rLine2);
-            getReportData.Add(rLine3);
-            getReportData.Add(rLine4);
-            getReportData.Add(rLine5);
+            reportData.Add(rLine1);
+            reportData.Add(rLine2);
+            reportData.Add(rLine3);
+            reportData.Add(rLine4);
+            reportData.Add(rLine5);
 
-            return getReportData;
+            return reportData;
         }
     }
 }
